@@ -1,9 +1,4 @@
 namespace LanlaTra.BingMap.ImageryService {
-    using System.Runtime.Serialization;
-    using Core = Microsoft.Maps.MapControl.Core;
-    
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class GetMapUriCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         private object[] results;
@@ -13,10 +8,10 @@ namespace LanlaTra.BingMap.ImageryService {
             this.results = results;
         }
         
-        public LanlaTra.BingMap.ImageryService.MapUriResponse Result {
+        public MapUriResponse Result {
             get {
                 base.RaiseExceptionIfNecessary();
-                return ((LanlaTra.BingMap.ImageryService.MapUriResponse)(this.results[0]));
+                return ((MapUriResponse)(this.results[0]));
             }
         }
     }

@@ -1,10 +1,5 @@
 namespace LanlaTra.BingMap.ImageryService {
-    using System.Runtime.Serialization;
-    using Core = Microsoft.Maps.MapControl.Core;
-    
-    
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class ImageryServiceClient : System.ServiceModel.ClientBase<LanlaTra.BingMap.ImageryService.IImageryService> {
+    public partial class ImageryServiceClient : System.ServiceModel.ClientBase<IImageryService> {
         
         public ImageryServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
@@ -12,9 +7,9 @@ namespace LanlaTra.BingMap.ImageryService {
         
         public event System.EventHandler<GetMapUriCompletedEventArgs> GetMapUriCompleted;
         
-        public void GetMapUriAsync(LanlaTra.BingMap.ImageryService.MapUriRequest request) {
+        public void GetMapUriAsync(MapUriRequest request) {
             base.InvokeAsync(
-                (inValues, callback, asyncState) => base.Channel.BeginGetMapUri(((LanlaTra.BingMap.ImageryService.MapUriRequest)(inValues[0])), callback, asyncState),
+                (inValues, callback, asyncState) => base.Channel.BeginGetMapUri(((MapUriRequest)(inValues[0])), callback, asyncState),
                 new object[] { request },
                 result => new object[] { base.Channel.EndGetMapUri(result) },
                 state => {

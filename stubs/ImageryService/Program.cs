@@ -1,8 +1,7 @@
-// Stand-in for the retired Bing Maps SOAP Imagery service, on http://localhost:8090/.
-// GetMapUri answers a Uri on this server built from the request's style, centre, zoom level and
-// image size, or a SOAP fault when the request has no ApplicationId; GET on a Uri it handed out
-// returns a blank placeholder PNG (no map is rendered); /clientaccesspolicy.xml lets a Silverlight
-// application from another origin call it.
+// Stand-in for the retired Bing Maps SOAP Imagery service on http://localhost:8090/. GetMapUri answers
+// a Uri on this server carrying the request's style, centre, zoom level and image size, or a SOAP
+// fault when the request has no ApplicationId; such a Uri serves a blank placeholder PNG (no map is
+// drawn); /clientaccesspolicy.xml lets a Silverlight application from another origin call it.
 using System;
 using System.Linq;
 using System.Net;
@@ -14,15 +13,9 @@ namespace ImageryServiceStandIn
 {
     public static class Program
     {
-        public const string Prefix = "http://localhost:8090/";
+        const string Prefix = "http://localhost:8090/";
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Contracts = "http://dev.virtualearth.net/webservices/v1/imagery/contracts";
-        static readonly XNamespace Imagery = "http://dev.virtualearth.net/webservices/v1/imagery";
-        // A 1 x 1 white PNG.
-        static readonly byte[] BlankPng = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAAAAAA6fptVAAAACklEQVR4nGP4DwABAQEAsTj2FAAAAABJRU5ErkJggg==");
-        const string Policy = "<?xml version=\"1.0\" encoding=\"utf-8\"?><access-policy><cross-domain-access><policy>"
-            + "<allow-from http-request-headers=\"*\"><domain uri=\"*\"/></allow-from>"
-            + "<grant-to><resource path=\"/\" include-subpaths=\"true\"/></grant-to></policy></cross-domain-access></access-policy>";
 
         public static void Main()
         {
@@ -51,26 +44,25 @@ namespace ImageryServiceStandIn
             HttpListenerResponse response = context.Response;
             string path = context.Request.Url.AbsolutePath;
             byte[] body = new byte[0];
+            response.ContentType = "text/xml; charset=utf-8";
             if (path == "/clientaccesspolicy.xml")
             {
-                response.ContentType = "text/xml";
-                body = Encoding.UTF8.GetBytes(Policy);
+                body = Encoding.UTF8.GetBytes("<access-policy><cross-domain-access><policy><allow-from http-request-headers=\"*\"><domain uri=\"*\"/>"
+                    + "</allow-from><grant-to><resource path=\"/\" include-subpaths=\"true\"/></grant-to></policy></cross-domain-access></access-policy>");
             }
             else if (path.StartsWith("/map/"))
             {
                 response.ContentType = "image/png";
-                body = BlankPng;
+                body = Convert.FromBase64String("iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAAAAAA6fptVAAAACklEQVR4nGP4DwABAQEAsTj2FAAAAABJRU5ErkJggg==");
             }
             else if (context.Request.HttpMethod == "POST")
             {
-                response.ContentType = "text/xml; charset=utf-8";
-                body = Encoding.UTF8.GetBytes(GetMapUri(XDocument.Load(context.Request.InputStream), response).ToString(SaveOptions.DisableFormatting));
+                body = Encoding.UTF8.GetBytes(GetMapUri(XDocument.Load(context.Request.InputStream), response).ToString());
             }
             else
             {
                 response.StatusCode = 404;
             }
-            response.ContentLength64 = body.Length;
             response.OutputStream.Write(body, 0, body.Length);
             response.Close();
         }
@@ -82,16 +74,15 @@ namespace ImageryServiceStandIn
             if (string.IsNullOrEmpty(value("ApplicationId")))
             {
                 response.StatusCode = 500;
-                content = new XElement(Soap + "Fault",
-                    new XElement("faultcode", "s:Client"),
+                content = new XElement(Soap + "Fault", new XElement("faultcode", "s:Client"),
                     new XElement("faultstring", "Credentials are either invalid or unspecified."));
             }
             else
             {
                 string uri = string.Format("{0}map/{1}/{2},{3}/{4}?mapSize={5},{6}", Prefix, value("Style"),
                     value("Latitude"), value("Longitude"), value("ZoomLevel"), value("Width"), value("Height"));
-                content = new XElement(Contracts + "GetMapUriResponse",
-                    new XElement(Contracts + "GetMapUriResult", new XElement(Imagery + "Uri", uri)));
+                content = new XElement(Contracts + "GetMapUriResponse", new XElement(Contracts + "GetMapUriResult",
+                    new XElement((XNamespace)"http://dev.virtualearth.net/webservices/v1/imagery" + "Uri", uri)));
             }
             return new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap), new XElement(Soap + "Body", content));
         }
