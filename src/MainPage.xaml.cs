@@ -141,6 +141,8 @@ namespace LanlaTra.BingMap
             r.StrokeThickness = 1;
             r.Width = 0;
             r.Height = 0;
+            txtWidth.Text = r.Width.ToString();
+            txtHeight.Text = r.Height.ToString();
             MyLayer.Children.Clear();
             // The rectangle is anchored at the geographic point under the press, so it grows right
             // and down from there.
@@ -199,7 +201,7 @@ namespace LanlaTra.BingMap
             txtAlt2.Text = endPoint.X.ToString();
             txtLong2.Text = endPoint.Y.ToString();
 
-            // Finish is enabled only after a full press-drag-release, so endPoint is always set
+            // Finish is enabled after every press and release, so endPoint is always set
             // when it runs.
             btnFinish.IsEnabled = true;
         }
