@@ -113,8 +113,12 @@ namespace LanlaTra.BingMap
 
         void imageryService_GetMapUriCompleted(object sender, GetMapUriCompletedEventArgs e)
         {
-            // Reading Result throws if the call failed, so a service error surfaces here rather
-            // than as an empty window.
+            // Reading Result throws if the call failed, so a service error is shown instead.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             MapUriResponse response = e.Result;
             imgWindow = new ImageDialogWindow(response.Uri);
             imgWindow.xbusy.IsBusy = true;
