@@ -113,6 +113,8 @@ namespace LanlaTra.BingMap
 
         void imageryService_GetMapUriCompleted(object sender, GetMapUriCompletedEventArgs e)
         {
+            // The call is over: release the client's channel.
+            ((ImageryServiceClient)sender).Abort();
             // Reading Result throws if the call failed, so a service error is shown instead.
             if (e.Error != null)
             {
