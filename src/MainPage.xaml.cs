@@ -251,9 +251,7 @@ namespace LanlaTra.BingMap
 
         void SetKey()
         {
-            var cred = new Credentials();
-            cred.ApplicationId = ApplicationId;
-            MyMap.CredentialsProvider = new ClientTokenCredentialsProvider(cred.ApplicationId);
+            MyMap.CredentialsProvider = new ClientTokenCredentialsProvider(ApplicationId);
         }
 
         private void btnFinish_Click(object sender, RoutedEventArgs e)
