@@ -260,18 +260,18 @@ namespace LanlaTra.BingMap
 
             // hem yukseklik hem genişlik da asla -ver olamaz
             // bu nedenle mathabs kullanılmıştır.
-            double striX = firstPoint.X + (Math.Abs(firstPoint.X - endPoint.X) / 2);
+            double centerX = firstPoint.X + (Math.Abs(firstPoint.X - endPoint.X) / 2);
             // The centre Y is half the height past whichever point is higher. For example, Y
             // values 300 and 100 give 100 + 100 = 200.
-            double striY = firstPoint.Y < endPoint.Y ? Math.Abs(firstPoint.Y - endPoint.Y) / 2 + firstPoint.Y : Math.Abs(firstPoint.Y - endPoint.Y) / 2 + endPoint.Y;
+            double centerY = firstPoint.Y < endPoint.Y ? Math.Abs(firstPoint.Y - endPoint.Y) / 2 + firstPoint.Y : Math.Abs(firstPoint.Y - endPoint.Y) / 2 + endPoint.Y;
 
 
-            Point pre = new Point(striX, striY);
+            Point center = new Point(centerX, centerY);
 
             
             // The centre point is converted to a location, which becomes the centre of the
             // requested image.
-            Location l = MyMap.ViewportPointToLocation(pre);
+            Location l = MyMap.ViewportPointToLocation(center);
 
             // Reads the uncapped sizes from the text fields, so an area larger than the cap still
             // passes; both sides must be over 100 pixels.
